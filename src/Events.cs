@@ -117,3 +117,18 @@ public class EndBossEventArgs : System.EventArgs{
 		}
 	}
 }
+
+//used to tell that the boss has been spawned
+public class SpawnBossEventArgs : System.EventArgs{
+	private Boss boss;
+	
+	public SpawnBossEventArgs(Boss boss){
+		this.boss = boss;
+	}
+	
+	public Boss Boss{
+		get{
+			return boss;
+		}
+	}
+}

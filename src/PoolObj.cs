@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public enum PoolObjType { }
+
+public class PoolObj : MonoBehaviour {
+}

@@ -1,0 +1,3 @@
+public class UIManager : SA.Common.Pattern.Singleton<UIManager> {
+	public bool SocialNetworkReward;
+}
