@@ -23,10 +23,8 @@ public class UIScoreTotal : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
         int score = Mathf.CeilToInt(GameplayData.TotalMeters);
         int scoreUI = 0;
-        // Integer division happens before CeilToInt, so a score of 45 gives a step of 2.
-        int incScore = Mathf.CeilToInt(score/20);
+        int incScore = Mathf.CeilToInt(score/20f);
 
-        // Scores under 20 give a step of 0, which would never end the loop.
         if(incScore == 0){
             incScore = 1;
         }
