@@ -6,11 +6,11 @@ using UnityEngine;
 Player player = new GameObject("Player").AddComponent<Player>();
 new GameObject("Boss Fight").AddComponent<BossController>();
 MonoBehaviour.Frame(0.1f);
-EventManager.NearBeginBoss += (s, e) => Console.WriteLine("near at " + GameplayData.RaceTime.ToString("0.0"));
-EventManager.PrepareBoss += (s, e) => Console.WriteLine("prepare at " + GameplayData.RaceTime.ToString("0.0"));
-EventManager.BeginBoss += (s, e) => Console.WriteLine("begin at " + GameplayData.RaceTime.ToString("0.0"));
+EventManager.NearBeginBoss += (s, e) => log("near");
+EventManager.PrepareBoss += (s, e) => log("prepare");
+EventManager.BeginBoss += (s, e) => log("begin");
 EndBossEventArgs end = Race.Fight(player, float.Parse(args[3]));
-Console.WriteLine("end at " + GameplayData.RaceTime.ToString("0.0") + ": success " + end.Success + ", ending " + end.EndingDuration + " s");
+log("end, success " + end.Success + ", ending " + end.EndingDuration + " s,");
 
 GameplayData.TotalMeters = float.Parse(args[0]);
 bool counted = false;
@@ -30,6 +30,10 @@ Application.internetReachability = Enum.Parse<NetworkReachability>(args[2]);
 tap<UIFacebook>();
 tap<UIGoogle>();
 tap<UITwitter>();
+
+void log(string boss) {
+	Console.WriteLine("boss " + boss + " at " + GameplayData.RaceTime.ToString("0.0"));
+}
 
 void tap<T>() where T : MonoBehaviour, new() {
 	new GameObject(typeof(T).Name).AddComponent<T>().gameObject.SendMessage("OnClick");
