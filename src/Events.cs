@@ -100,9 +100,9 @@ public class EndBossEventArgs : System.EventArgs{
 	private float endingDuration;
 	private bool success;
 	
-	public EndBossEventArgs(bool s, float p){
-		success = s;
-		endingDuration = p;
+	public EndBossEventArgs(bool success, float endingDuration){
+		this.success = success;
+		this.endingDuration = endingDuration;
 	}
 	public float EndingDuration{
 		get
