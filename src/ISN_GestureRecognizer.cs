@@ -19,7 +19,6 @@ public class ISN_GestureRecognizer : SA.Common.Pattern.Singleton<ISN_GestureReco
 
     private void OnSwipeAction(string data) {
         // Non-numeric data throws; null data converts to 0.
-        int dir = Convert.ToInt32(data);
-        OnSwipe((ISN_SwipeDirection) dir);
+        OnSwipe((ISN_SwipeDirection) Convert.ToInt32(data));
     }
 }
